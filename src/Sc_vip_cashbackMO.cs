@@ -12,6 +12,58 @@ namespace Jalvonia.DAL
 	///</summary>
 	public partial class Sc_vip_cashbackMO : MySqlTableMO<Sc_vip_cashbackEO>
 	{
+		#region 构造函数
+		/// <summary>构造函数。connectionString：数据库连接字符串</summary>
+		public Sc_vip_cashbackMO(string connectionString) : base(connectionString)
+		{
+			TableName = "sc_vip_cashback";
+		}
+		#endregion
+
+		#region GetByPK
+		/// <summary>按 PK 查询。不存在时返回null</summary>
+		public Sc_vip_cashbackEO GetByPK(string detailID, TransactionManager tm_ = null)
+		{
+			string sql_ = BuildSelectSQL("`DetailID` = @DetailID", 0, null);
+			MySqlParameter para_ = Database.CreateInParameter("@DetailID", detailID, MySqlDbType.VarString);
+			return Database.ExecSqlList(sql_, new MySqlParameter[] { para_ }, tm_, Sc_vip_cashbackEO.MapDataReader).FirstOrDefault();
+		}
+		#endregion
+
+		#region Put
+		/// <summary>UPDATE。按Primary Key更新整条记录。</summary>
+		public int Put(Sc_vip_cashbackEO item, TransactionManager tm_ = null)
+		{
+			string sql_;
+			List<MySqlParameter> paras_;
+			RepairPutData(item, out sql_, out paras_);
+			return Database.ExecSqlNonQuery(sql_, paras_, tm_);
+		}
+		private void RepairPutData(Sc_vip_cashbackEO item, out string sql_, out List<MySqlParameter> paras_)
+		{
+			sql_ = "UPDATE " + TableName + " SET `UserID` = @UserID, `UserKind` = @UserKind, `FromId` = @FromId, `FromMode` = @FromMode, `OperatorID` = @OperatorID, `CountryID` = @CountryID, `CurrencyID` = @CurrencyID, `VipGrade` = @VipGrade, `RewardAmount` = @RewardAmount, `CashBackAmount` = @CashBackAmount, `RewardType` = @RewardType, `FlowMultip` = @FlowMultip, `CashBackBeginDate` = @CashBackBeginDate, `CashBackEndDate` = @CashBackEndDate, `RecDate` = @RecDate  WHERE `DetailID` = @DetailID";
+			paras_ = new List<MySqlParameter>()
+			{
+				Database.CreateInParameter("@UserID", item.UserID != null ? (object)item.UserID : DBNull.Value, MySqlDbType.VarString),
+				Database.CreateInParameter("@UserKind", item.UserKind, MySqlDbType.Int32),
+				Database.CreateInParameter("@FromId", item.FromId != null ? (object)item.FromId : DBNull.Value, MySqlDbType.VarString),
+				Database.CreateInParameter("@FromMode", item.FromMode, MySqlDbType.Int32),
+				Database.CreateInParameter("@OperatorID", item.OperatorID != null ? (object)item.OperatorID : DBNull.Value, MySqlDbType.VarString),
+				Database.CreateInParameter("@CountryID", item.CountryID != null ? (object)item.CountryID : DBNull.Value, MySqlDbType.VarString),
+				Database.CreateInParameter("@CurrencyID", item.CurrencyID != null ? (object)item.CurrencyID : DBNull.Value, MySqlDbType.VarString),
+				Database.CreateInParameter("@VipGrade", item.VipGrade, MySqlDbType.Int32),
+				Database.CreateInParameter("@RewardAmount", item.RewardAmount, MySqlDbType.Int64),
+				Database.CreateInParameter("@CashBackAmount", item.CashBackAmount ?? (object)DBNull.Value, MySqlDbType.Int64),
+				Database.CreateInParameter("@RewardType", item.RewardType, MySqlDbType.Int32),
+				Database.CreateInParameter("@FlowMultip", item.FlowMultip, MySqlDbType.Float),
+				Database.CreateInParameter("@CashBackBeginDate", item.CashBackBeginDate, MySqlDbType.Date),
+				Database.CreateInParameter("@CashBackEndDate", item.CashBackEndDate ?? (object)DBNull.Value, MySqlDbType.Date),
+				Database.CreateInParameter("@RecDate", item.RecDate, MySqlDbType.DateTime),
+				Database.CreateInParameter("@DetailID", item.DetailID, MySqlDbType.VarString),
+			};
+		}
+		#endregion
+
 		#region PutUserKindByPK
 		/// <summary>
 		/// Builds the single-record UserKind update; its only caller in this region is whichever
