@@ -65,6 +65,22 @@ namespace Jalvonia.DAL
 		#endregion
 
 		#region PutUserKindByPK
+		/// <summary>UPDATE。仅更新列UserKind。按Primary Key。</summary>
+		public int PutUserKindByPK(string detailID, int userKind, TransactionManager tm_ = null)
+		{
+			string sql_;
+			List<MySqlParameter> paras_;
+			RepairPutUserKindByPKData(detailID, userKind, out sql_, out paras_);
+			return Database.ExecSqlNonQuery(sql_, paras_, tm_);
+		}
+		/// <summary>异步版。UPDATE。仅更新列UserKind。按Primary Key。</summary>
+		public async Task<int> PutUserKindByPKAsync(string detailID, int userKind, TransactionManager tm_ = null)
+		{
+			string sql_;
+			List<MySqlParameter> paras_;
+			RepairPutUserKindByPKData(detailID, userKind, out sql_, out paras_);
+			return await Database.ExecSqlNonQueryAsync(sql_, paras_, tm_);
+		}
 		/// <summary>
 		/// Builds the single-record UserKind update; its only caller in this region is whichever
 		/// method passes a key, so the WHERE clause limits the change to rows whose DetailID
