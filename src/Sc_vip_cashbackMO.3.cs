@@ -840,6 +840,39 @@ namespace Jalvonia.DAL
         /// <param name="tm_">连接/事务管理器</param>
         /// <returns></returns>
         public async Task<List<Sc_vip_cashbackEO>> GetByCurrencyIDAsync(string currencyID, Int32 top_, TransactionManager tm_) { return await GetByCurrencyIDAsync(currencyID, top_, String.Empty, tm_); }
+
+        /// <summary>
+        /// 按索引[CurrencyID]查询
+        /// </summary>
+        /// <param name="currencyID">开启用户钱包货币</param>
+        /// <param name="top_">Top记录数</param>
+        /// <param name="sort_">排序</param>
+        /// <param name="tm_">连接/事务管理器</param>
+        /// <returns></returns>
+        public List<Sc_vip_cashbackEO> GetByCurrencyID(string currencyID, Int32 top_, String sort_, TransactionManager tm_)
+        {
+            // A null currencyID selects rows whose CurrencyID IS NULL, as for CountryID.
+            string sql_ = BuildSelectSQL(currencyID == null ? "`CurrencyID` IS NULL" : "`CurrencyID` = @CurrencyID", top_, sort_, null, false);
+            List<MySqlParameter> paras_ = new List<MySqlParameter>();
+            if(currencyID != null) paras_.Add(Database.CreateInParameter("@CurrencyID", currencyID, MySqlDbType.VarChar));
+            return Database.ExecSqlList(sql_, paras_, tm_, Sc_vip_cashbackEO.MapDataReader);
+        }
+
+        /// <summary>
+        /// 按索引[CurrencyID]查询, 指定连接/事务管理器, 异步
+        /// </summary>
+        /// <param name="currencyID">开启用户钱包货币</param>
+        /// <param name="top_">Top记录数</param>
+        /// <param name="sort_">排序</param>
+        /// <param name="tm_">连接/事务管理器</param>
+        /// <returns></returns>
+        public async Task<List<Sc_vip_cashbackEO>> GetByCurrencyIDAsync(string currencyID, Int32 top_, String sort_, TransactionManager tm_)
+        {
+            string sql_ = BuildSelectSQL(currencyID == null ? "`CurrencyID` IS NULL" : "`CurrencyID` = @CurrencyID", top_, sort_, null, false);
+            List<MySqlParameter> paras_ = new List<MySqlParameter>();
+            if(currencyID != null) paras_.Add(Database.CreateInParameter("@CurrencyID", currencyID, MySqlDbType.VarChar));
+            return await Database.ExecSqlListAsync(sql_, paras_, tm_, Sc_vip_cashbackEO.MapDataReader);
+        }
         #endregion
     }
 }
