@@ -235,9 +235,8 @@ public partial class Sc_vip_cashbackMO : MySqlTableMO<Sc_vip_cashbackEO>
             // Every row ends with a trailing comma, which TrimEnd strips once the batch is
             // complete. String columns are escaped and quoted. Numeric columns are written with
             // the current culture's ToString, so the statement text depends on that culture's
-            // decimal separator. A null CashBackEndDate becomes an empty quoted string '', not SQL
-            // NULL.
-            builder.Append($"('{EscapeSql(item.DetailID)}','{EscapeSql(item.UserID)}',{item.UserKind},'{EscapeSql(item.FromId)}',{item.FromMode},'{EscapeSql(item.OperatorID)}','{EscapeSql(item.CountryID)}','{EscapeSql(item.CurrencyID)}',{item.VipGrade},{item.RewardAmount},{item.CashBackAmount},{item.RewardType},{item.FlowMultip},'{item.CashBackBeginDate.ToString("yyyy-MM-dd HH:mm:ss")}','{item.CashBackEndDate?.ToString("yyyy-MM-dd HH:mm:ss")}','{item.RecDate.ToString("yyyy-MM-dd HH:mm:ss")}'),");
+            // decimal separator. A null CashBackAmount or CashBackEndDate is written as SQL NULL.
+            builder.Append($"('{EscapeSql(item.DetailID)}','{EscapeSql(item.UserID)}',{item.UserKind},'{EscapeSql(item.FromId)}',{item.FromMode},'{EscapeSql(item.OperatorID)}','{EscapeSql(item.CountryID)}','{EscapeSql(item.CurrencyID)}',{item.VipGrade},{item.RewardAmount},{item.CashBackAmount?.ToString() ?? "NULL"},{item.RewardType},{item.FlowMultip},'{item.CashBackBeginDate.ToString("yyyy-MM-dd HH:mm:ss")}',{item.CashBackEndDate?.ToString("\\'yyyy-MM-dd HH:mm:ss\\'") ?? "NULL"},'{item.RecDate.ToString("yyyy-MM-dd HH:mm:ss")}'),");
             if (count == batchCount) {
                 count = 0;
                 // The header goes in only when the batch is emitted, so the builder holds rows
