@@ -567,9 +567,9 @@ namespace Jalvonia.DAL
       // Returns true when the record was added and false when an existing record was overwritten.
       // The caller can use this to tell which of the two happened.
       bool isInsert = true;
-      // The existence check reads by DetailID alone. The insert and the full update both come
-      // after this read, so the key on the item decides which path runs.
-      var srcItem = GetByPK(item.DetailID);
+      // The existence check reads by DetailID inside the caller's transaction, so a row that tm
+      // added earlier is seen. The key on the item decides which path runs.
+      var srcItem = GetByPK(item.DetailID, tm);
       // A null result means no row has this DetailID, so the whole item is added as a new record.
       if (srcItem == null)
         base.Add(item, tm);

@@ -180,6 +180,7 @@ public class CashbackTests : DbTest
         using (var tm = new TransactionManager(ConnectionString))
         {
             Mo.Set(Item("d1"), tm);
+            Assert.False(Mo.Set(Item("d1"), tm));
             Mo.PutVipGradeByPK("d1", 8, tm);
             tm.Commit();
         }
