@@ -5,7 +5,6 @@ using System.Threading.Tasks;
 using MySql.Data.MySqlClient;
 using System.Data.Common;
 using TinyFx.Data;
-using System.CodeDom;
 
 namespace Jalvonia.DAL
 {

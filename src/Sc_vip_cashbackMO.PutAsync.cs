@@ -23,10 +23,10 @@ namespace Jalvonia.DAL;
         {
             // Only the row whose DetailID matches is updated; if no row matches, the result is 0
             // and no error is raised.
-            var where_ = $"`DetailID` = @DetailID";
+            var where_ = "`DetailID` = @DetailID";
             // A null detailID is passed without conversion to DBNull, so whether it matches any
             // row depends on the data layer.
-            var detailIDPara_ = Database.CreateInParameter("@DetailID", detailID, (MySql.Data.MySqlClient.MySqlDbType)MySql.Data.MySqlClient.MySqlDbType.VarChar, 0);
+            var detailIDPara_ = Database.CreateInParameter("@DetailID", detailID, MySqlDbType.VarChar, 0);
             List<MySqlParameter> lp_detailIDPara_ = new List<MySqlParameter> {detailIDPara_};
             // Merges the caller's SET parameters with @DetailID into one list, so set_ must not
             // define its own @DetailID or the names will clash.
